@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Xunit;
+
+// The tests change TMPDIR and the working folder, which the whole process shares.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Free_Temp_File_Cleaner.Tests
+{
+    // The made-up profile (HOME) and temp folder (TMPDIR) that the test command sets, as Mono reads
+    // them once, and a working folder. The test host keeps files of its own in TMPDIR, so tests make
+    // theirs in a folder of it, Temp. Both are emptied of what the test made after each test.
+    public class Sandbox : IDisposable
+    {
+        public readonly string Profile = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
+        public readonly string Temp = Path.Combine(Path.GetTempPath(), "made");
+        public readonly string Work;
+        public readonly List<string[]> Rows = new List<string[]>();
+        readonly string oldWork = Directory.GetCurrentDirectory();
+
+        public Sandbox()
+        {
+            // The cleaner empties folders of the profile: never run on a real one.
+            Assert.Contains("ftfc-test", Profile);
+            Work = Make("work", -1);
+            Directory.SetCurrentDirectory(Work);
+        }
+
+        // Makes a file of the given size under the profile, or a folder when size is -1.
+        public string Make(string relative, int size)
+        {
+            string path = Path.Combine(Profile, relative);
+            Directory.CreateDirectory(size < 0 ? path : Path.GetDirectoryName(path));
+            if (size >= 0)
+                File.WriteAllBytes(path, new byte[size]);
+            return path;
+        }
+
+        // Runs the operations through CleanerManager as the window does, collecting its rows.
+        public void Run(bool isTestMode, params string[] operations)
+        {
+            CleanerManager manager = new CleanerManager(new List<string>(operations), isTestMode);
+            manager.OnFileDeleted += Log;
+            manager.Start();
+        }
+
+        public void Log(string operation, string path, long size, bool wasSuccessful)
+        {
+            Rows.Add(new[] { operation, path, size.ToString(), wasSuccessful.ToString() });
+        }
+
+        public void Dispose()
+        {
+            Directory.SetCurrentDirectory(oldWork);
+            foreach (string dir in Directory.GetDirectories(Profile))
+                Directory.Delete(dir, true);
+            foreach (string file in Directory.GetFiles(Profile))
+                File.Delete(file);
+            if (Directory.Exists(Temp))
+                Directory.Delete(Temp, true);
+        }
+    }
+}
