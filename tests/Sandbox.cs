@@ -27,7 +27,8 @@ namespace Free_Temp_File_Cleaner.Tests
             Directory.SetCurrentDirectory(Work);
         }
 
-        // Makes a file of the given size under the profile, or a folder when size is -1.
+        // Makes a file of the given size, or a folder when size is -1, at a path under the profile
+        // or at an absolute one.
         public string Make(string relative, int size)
         {
             string path = Path.Combine(Profile, relative);
@@ -45,9 +46,10 @@ namespace Free_Temp_File_Cleaner.Tests
             manager.Start();
         }
 
+        // A row as the Log grid gets it, with the backslashes of the code's paths made slashes.
         public void Log(string operation, string path, long size, bool wasSuccessful)
         {
-            Rows.Add(new[] { operation, path, size.ToString(), wasSuccessful.ToString() });
+            Rows.Add(new[] { operation, path.Replace('\\', '/'), size.ToString(), wasSuccessful.ToString() });
         }
 
         public void Dispose()

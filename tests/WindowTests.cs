@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,8 +25,7 @@ namespace Free_Temp_File_Cleaner.Tests
                 ToolStripItem analyze = ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items["tsbAnalyze"];
                 analyze.PerformClick();
                 Assert.False(analyze.Enabled);
-                while (!analyze.Enabled)
-                    Application.DoEvents();
+                Pump(() => analyze.Enabled, 20);
 
                 DataGridView grid = (DataGridView)form.Controls.Find("dgvLogs", true)[0];
                 var rows = grid.Rows.Cast<DataGridViewRow>()
@@ -37,6 +37,32 @@ namespace Free_Temp_File_Cleaner.Tests
                 Assert.Equal("File Count: 2, Size: 1.5 KB", status.Items[0].Text);
                 Assert.True(File.Exists(userTemp) && File.Exists(burn));
             }
+        }
+
+        [Fact]
+        public void StopEndsTheWalkOfLogs()
+        {
+            using (frmMain form = new frmMain())
+            {
+                form.Show();
+                // Logs is checked when the window opens; its walk of / is practically endless.
+                ToolStrip strip = (ToolStrip)form.Controls.Find("toolStrip1", true)[0];
+                strip.Items["tsbAnalyze"].PerformClick();
+                Pump(() => false, 0.5);
+                Assert.False(strip.Items["tsbAnalyze"].Enabled);
+                strip.Items["tsbStop"].PerformClick();
+                Pump(() => strip.Items["tsbAnalyze"].Enabled, 20);
+                Assert.True(strip.Items["tsbAnalyze"].Enabled && strip.Items["tsbStart"].Enabled);
+                Assert.False(strip.Items["tsbStop"].Enabled);
+            }
+        }
+
+        // Runs the window's events until done() or for the given seconds.
+        static void Pump(Func<bool> done, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+                Application.DoEvents();
         }
     }
 }
