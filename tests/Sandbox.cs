@@ -29,13 +29,13 @@ namespace Free_Temp_File_Cleaner.Tests
 
         // Makes a file of the given size, or a folder when size is -1, at a path under the profile
         // or at an absolute one.
-        public string Make(string relative, int size)
+        public string Make(string path, int size)
         {
-            string path = Path.Combine(Profile, relative);
-            Directory.CreateDirectory(size < 0 ? path : Path.GetDirectoryName(path));
+            string full = Path.Combine(Profile, path);
+            Directory.CreateDirectory(size < 0 ? full : Path.GetDirectoryName(full));
             if (size >= 0)
-                File.WriteAllBytes(path, new byte[size]);
-            return path;
+                File.WriteAllBytes(full, new byte[size]);
+            return full;
         }
 
         // Runs the operations through CleanerManager as the window does, collecting its rows.
@@ -46,7 +46,7 @@ namespace Free_Temp_File_Cleaner.Tests
             manager.Start();
         }
 
-        // A row as the Log grid gets it, with the backslashes of the code's paths made slashes.
+        // Keeps a row as the Log grid gets it, with the backslashes of the code's paths made slashes.
         public void Log(string operation, string path, long size, bool wasSuccessful)
         {
             Rows.Add(new[] { operation, path.Replace('\\', '/'), size.ToString(), wasSuccessful.ToString() });
