@@ -13,9 +13,9 @@ stubs:
 	dotnet build stubs/System.Management -o stubs/bin
 
 test: stubs
-	root=$$(mktemp -d -t ftfc-test.XXXXXX) && mkdir $$root/profile $$root/temp && \
-	$(XVFB) dotnet test tests -- RunConfiguration.EnvironmentVariables.HOME=$$root/profile \
-	RunConfiguration.EnvironmentVariables.TMPDIR=$$root/temp; rc=$$?; rm -rf $$root; exit $$rc
+	root=$$(mktemp -d -t ftfc-test.XXXXXX) && mkdir $$root/profile && \
+	$(XVFB) dotnet test tests -- RunConfiguration.EnvironmentVariables.HOME=$$root/profile; \
+	rc=$$?; rm -rf $$root; exit $$rc
 
 run: stubs
 	dotnet build src

@@ -70,7 +70,8 @@ namespace Free_Temp_File_Cleaner
                     {
                         case "Windows Temp Files":
                             {
-                                string dir = Path.GetTempPath();
+                                string windowsDir = Environment.GetFolderPath(Environment.SpecialFolder.Windows);
+                                string dir = Path.Combine(windowsDir, "Temp");
 
                                 fileManager.EmptyDirectory(operation,dir, IsTestMode, ref Stop, true);
                             }

@@ -30,18 +30,16 @@ namespace Free_Temp_File_Cleaner.Tests
             using (Sandbox box = new Sandbox())
             {
                 string[] made = {
-                    box.Make(Path.Combine(box.Temp, "a.tmp"), 1),
+                    box.Make(Path.Combine(box.Work, "Temp/a.tmp"), 1),
                     box.Make(Path.Combine(box.Work, "SoftwareDistribution/b.tmp"), 2),
                     box.Make("AppData/Local/Temporary Internet Files/c.tmp", 3),
                     box.Make("AppData/Local/Mozilla/Firefox/Profiles/p1/cache/d.tmp", 4),
                     box.Make("AppData/Local/Google/Chrome/User Data/Default/Cache/e.tmp", 5) };
                 box.Run(true, "Windows Temp Files", "Update Caches", "IE Cache", "Firefox Cache", "Chrome Cache");
-                // The test host keeps files of its own in the temp folder.
-                var rows = box.Rows.Where(r => r[0] != "Windows Temp Files" || r[1].StartsWith(box.Temp))
-                    .Select(r => r[0] + "|" + Path.GetFullPath(r[1]) + "|" + r[2]);
+                var rows = box.Rows.Select(r => r[0] + "|" + Path.GetFullPath(r[1]) + "|" + r[2]);
                 Assert.Equal(new[] {
-                    "Windows Temp Files|" + made[0] + "|1", "Windows Temp Files|" + box.Temp + "|0",
-                    "Update Caches|" + made[1] + "|2", "IE Cache|" + made[2] + "|3",
+                    "Windows Temp Files|" + made[0] + "|1", "Update Caches|" + made[1] + "|2",
+                    "IE Cache|" + made[2] + "|3",
                     "Firefox Cache|" + made[3] + "|4", "Chrome Cache|" + made[4] + "|5" }, rows);
                 Assert.All(made, path => Assert.True(File.Exists(path)));
             }

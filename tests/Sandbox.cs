@@ -3,18 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
-// The tests change TMPDIR and the working folder, which the whole process shares.
+// The tests change the working folder, which the whole process shares.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Free_Temp_File_Cleaner.Tests
 {
-    // The made-up profile (HOME) and temp folder (TMPDIR) that the test command sets, as Mono reads
-    // them once, and a working folder. The test host keeps files of its own in TMPDIR, so tests make
-    // theirs in a folder of it, Temp. Both are emptied of what the test made after each test.
+    // The made-up profile (HOME) that the test command sets, as Mono reads it once, and a working
+    // folder in it. The profile is emptied after each test.
     public class Sandbox : IDisposable
     {
         public readonly string Profile = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
-        public readonly string Temp = Path.Combine(Path.GetTempPath(), "made");
         public readonly string Work;
         public readonly List<string[]> Rows = new List<string[]>();
         readonly string oldWork = Directory.GetCurrentDirectory();
@@ -59,8 +57,6 @@ namespace Free_Temp_File_Cleaner.Tests
                 Directory.Delete(dir, true);
             foreach (string file in Directory.GetFiles(Profile))
                 File.Delete(file);
-            if (Directory.Exists(Temp))
-                Directory.Delete(Temp, true);
         }
     }
 }
