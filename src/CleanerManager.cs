@@ -166,7 +166,7 @@ namespace Free_Temp_File_Cleaner
                             break;
                         case "IE Cache":
                             {
-                                string dir = Path.Combine(userProfile, "AppData\\Local\\Temporary Internet Files");
+                                string dir = Path.Combine(userProfile, "AppData\\Local\\Microsoft\\Windows\\Temporary Internet Files");
 
                                 fileManager.EmptyDirectory(operation, dir, IsTestMode, ref Stop, true);
                             }

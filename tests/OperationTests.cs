@@ -32,7 +32,7 @@ namespace Free_Temp_File_Cleaner.Tests
                 string[] made = {
                     box.Make(Path.Combine(box.Work, "Temp/a.tmp"), 1),
                     box.Make(Path.Combine(box.Work, "SoftwareDistribution/b.tmp"), 2),
-                    box.Make("AppData/Local/Temporary Internet Files/c.tmp", 3),
+                    box.Make("AppData/Local/Microsoft/Windows/Temporary Internet Files/c.tmp", 3),
                     box.Make("AppData/Local/Mozilla/Firefox/Profiles/p1/cache/d.tmp", 4),
                     box.Make("AppData/Local/Google/Chrome/User Data/Default/Cache/e.tmp", 5) };
                 box.Run(true, "Windows Temp Files", "Update Caches", "IE Cache", "Firefox Cache", "Chrome Cache");
