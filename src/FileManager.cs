@@ -133,7 +133,7 @@ namespace Free_Temp_File_Cleaner
 
                     try
                     {
-                        if (!isRoot)
+                        if (!isRoot && deleteDir)
                         {
                             if(!isTestMode)
                             {

@@ -57,7 +57,7 @@ namespace Free_Temp_File_Cleaner.Tests
                 box.Run(false, "IE History", "IE Cookies");
                 Assert.All(files, path => Assert.False(File.Exists(path)));
                 Assert.True(Directory.Exists(Path.GetDirectoryName(files[0])));
-                Assert.Equal(4, box.Rows.Count(r => r[3] == "True"));
+                Assert.Equal(3, box.Rows.Count(r => r[3] == "True"));
             }
         }
 
