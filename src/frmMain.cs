@@ -29,8 +29,11 @@ namespace Free_Temp_File_Cleaner
             //Tmp directory
             string tmp_directory = Path.GetTempPath();
 
-            //All files under tmp directory
-            string[] fileNames = Directory.GetFiles(tmp_directory, "*.*", SearchOption.AllDirectories);
+            //All files under tmp directory; a folder that can't be read is left out
+            List<string> fileNames = new List<string>();
+            fileManager.OnFileSelected = (file, isTestMode) => fileNames.Add(file);
+            bool stop = false;
+            fileManager.TraversDirectory(tmp_directory, false, ref stop);
 
             //Delete all files under tmp directory
             FileInfo info;
