@@ -99,35 +99,44 @@ namespace Free_Temp_File_Cleaner
         private void FinishHandler()
         {
             // Manager events arrive on the worker thread, and controls may only be touched on the
-            // UI thread. BeginInvoke queues the work there without blocking the worker.
-            BeginInvoke((MethodInvoker)(() =>
-                {
-                    tsbStart.Enabled = tsbAnalyze.Enabled = true;
-                    tsbStop.Enabled = false;
-                }));
+            // UI thread. BeginInvoke queues the work there without blocking the worker. Once the
+            // window is closed BeginInvoke throws, and there is nothing left to update.
+            try
+            {
+                BeginInvoke((MethodInvoker)(() =>
+                    {
+                        tsbStart.Enabled = tsbAnalyze.Enabled = true;
+                        tsbStop.Enabled = false;
+                    }));
+            }
+            catch (InvalidOperationException) { }
         }
 
         private void FileDeletionHandler(string operation, string path, long size, bool isSuccessful)
         {
             // Marshalled to the UI thread like FinishHandler. Because of that, fileCount and
             // fileSize are only ever changed on one thread and need no locking.
-            BeginInvoke((MethodInvoker)(() =>
-                {
-                    //Conver to human readble format
-                    string readableSize = ConvertToHumanReadableFormat(size);
-
-                    //Add log
-                    dgvLogs.Rows.Add(dgvLogs.Rows.Count + 1, operation, path, readableSize, isSuccessful.ToString());
-
-                    // Failed files still get a log row but are left out of the running totals.
-                    if (isSuccessful)
+            try
+            {
+                BeginInvoke((MethodInvoker)(() =>
                     {
-                        fileSize += size;
-                        fileCount++;
+                        //Conver to human readble format
+                        string readableSize = ConvertToHumanReadableFormat(size);
 
-                        toolStripStatusLabel1.Text = string.Format("File Count: {0}, Size: {1}", fileCount, ConvertToHumanReadableFormat(fileSize));
-                    }
-                }));
+                        //Add log
+                        dgvLogs.Rows.Add(dgvLogs.Rows.Count + 1, operation, path, readableSize, isSuccessful.ToString());
+
+                        // Failed files still get a log row but are left out of the running totals.
+                        if (isSuccessful)
+                        {
+                            fileSize += size;
+                            fileCount++;
+
+                            toolStripStatusLabel1.Text = string.Format("File Count: {0}, Size: {1}", fileCount, ConvertToHumanReadableFormat(fileSize));
+                        }
+                    }));
+            }
+            catch (InvalidOperationException) { }
         }
 
         private string ConvertToHumanReadableFormat(long size)
