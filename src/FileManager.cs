@@ -137,10 +137,7 @@ namespace Free_Temp_File_Cleaner
                         {
                             if(!isTestMode)
                             {
-                                if (deleteDir)
-                                {
-                                    Directory.Delete(dir);
-                                }
+                                Directory.Delete(dir);
                             }
 
                             if (OnFileDeleted != null)
