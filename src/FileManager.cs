@@ -62,7 +62,7 @@ namespace Free_Temp_File_Cleaner
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -110,7 +110,7 @@ namespace Free_Temp_File_Cleaner
                                 OnFileDeleted(op, file, size, true);
                             }
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                             if (OnFileDeleted != null)
                             {
@@ -146,7 +146,7 @@ namespace Free_Temp_File_Cleaner
                             }
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         if (OnFileDeleted != null)
                         {
@@ -155,7 +155,7 @@ namespace Free_Temp_File_Cleaner
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -184,7 +184,7 @@ namespace Free_Temp_File_Cleaner
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     if (OnFileDeleted != null)
                     {
